@@ -20,7 +20,7 @@ internal class Module
 	/// </summary>
 	[DllImport("netrockey.dll", CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern uint SetIniPathName(sbyte* p0);
+	public unsafe static extern uint SetIniPathName(sbyte* path);
 
 	[DllImport("netrockey.dll", CallingConvention=CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]

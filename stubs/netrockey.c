@@ -7,9 +7,9 @@ unsigned NetRockey(unsigned short p0, unsigned short *p1, unsigned *p2, unsigned
 
 unsigned NrGetLastError(void) { return last; }
 
-unsigned SetIniPathName(const char *p0)
+unsigned SetIniPathName(const char *path)
 {
-    FILE *f = fopen(p0, "r");
+    FILE *f = fopen(path, "r");
     last = f ? 0 : 2;
     if (f) fclose(f);
     return last;

@@ -23,9 +23,9 @@ namespace NetRockey4NDClass
             return Module.NrGetLastError();
         }
 
-        public unsafe uint SetIniPathName(string p0)
+        public unsafe uint SetIniPathName(string path)
         {
-            fixed (byte* a0 = Encoding.Default.GetBytes(p0 + "\0"))
+            fixed (byte* a0 = Encoding.Default.GetBytes(path + "\0"))
             {
                 return Module.SetIniPathName((sbyte*)a0);
             }
